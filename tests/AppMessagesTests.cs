@@ -27,8 +27,8 @@ namespace MapMakerApplication.Tests
         [Fact]
         public void AnswerReachesReceiverWithPathAndType()
         {
-            AppMessages.DialogAnwer.Register(this, m => _answer = m);
-            AppMessages.DialogAnwer.Send(new MessageDialogResult("map.xml") { Type = DialogType.SaveFile });
+            AppMessages.DialogAnswer.Register(this, m => _answer = m);
+            AppMessages.DialogAnswer.Send(new MessageDialogResult("map.xml") { Type = DialogType.SaveFile });
             Assert.Equal("map.xml", _answer.Content);
             Assert.Equal(DialogType.SaveFile, _answer.Type);
         }

@@ -27,7 +27,7 @@ namespace MapMakerApplication.Messages
         /// <summary>
         /// Carries the path a dialog answered with.
         /// </summary>
-        public static class DialogAnwer
+        public static class DialogAnswer
         {
             public static void Send(MessageDialogResult message)
             {

@@ -41,14 +41,14 @@ namespace MapMakerApplication.Views
 					// hears nothing back.
 					if (dialogaco.ShowDialog() == true)
 					{
-						AppMessages.DialogAnwer.Send(new MessageDialogResult(dialogaco.FileName) { Type = DialogType.SaveAco });
+						AppMessages.DialogAnswer.Send(new MessageDialogResult(dialogaco.FileName) { Type = DialogType.SaveAco });
 						return;
 					}
 					return;
 
 				case "FOLDER":
 					if (folderdialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
-					AppMessages.DialogAnwer.Send(new MessageDialogResult(folderdialog.SelectedPath) { Type = DialogType.OpenFolder });
+					AppMessages.DialogAnswer.Send(new MessageDialogResult(folderdialog.SelectedPath) { Type = DialogType.OpenFolder });
 
 					return;
 				case "SAVE":
@@ -56,7 +56,7 @@ namespace MapMakerApplication.Views
 					dialogaco.Filter = "Save file (.xml)|*.xml";
 					if (dialogaco.ShowDialog() == true)
 					{
-						AppMessages.DialogAnwer.Send(new MessageDialogResult(dialogaco.FileName) { Type = DialogType.SaveFile });
+						AppMessages.DialogAnswer.Send(new MessageDialogResult(dialogaco.FileName) { Type = DialogType.SaveFile });
 						return;
 					}
 					return;
@@ -66,7 +66,7 @@ namespace MapMakerApplication.Views
 					opendialogxml.Filter = "Save file (.xml)|*.xml";
 					if (opendialogxml.ShowDialog() == true)
 					{
-						AppMessages.DialogAnwer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.OpenFile });
+						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.OpenFile });
 						return;
 					}
 					return;
@@ -76,7 +76,7 @@ namespace MapMakerApplication.Views
 
 					if (opendialogxml.ShowDialog() == true)
 					{
-						AppMessages.DialogAnwer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.SelectBitmapMap });
+						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.SelectBitmapMap });
 						return;
 					}
 
@@ -87,7 +87,7 @@ namespace MapMakerApplication.Views
 					opendialogxml.Filter = "Bitmap file (.bmp)|*.bmp";
 					if (opendialogxml.ShowDialog() == true)
 					{
-						AppMessages.DialogAnwer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.SelectBitmapZ });
+						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.SelectBitmapZ });
 						return;
 					}
 					return;
@@ -98,12 +98,12 @@ namespace MapMakerApplication.Views
 					return;
 					case "OpenFolderOutput":
 					if (folderdialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
-					AppMessages.DialogAnwer.Send(new MessageDialogResult(folderdialog.SelectedPath) { Type = DialogType.OpenOptionOutputFolder });
+					AppMessages.DialogAnswer.Send(new MessageDialogResult(folderdialog.SelectedPath) { Type = DialogType.OpenOptionOutputFolder });
 					return;
 				// Despite the name, this picks a folder and answers as SaveBrushFile.
 				case "OpenFileXmlExport":
 					if (folderdialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
-					AppMessages.DialogAnwer.Send(new MessageDialogResult(folderdialog.SelectedPath) { Type = DialogType.SaveBrushFile });
+					AppMessages.DialogAnswer.Send(new MessageDialogResult(folderdialog.SelectedPath) { Type = DialogType.SaveBrushFile });
 					return;
 				default:
 					// Unknown requests show their own text in an error box.
