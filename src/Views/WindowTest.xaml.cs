@@ -28,7 +28,7 @@ namespace MapMakerApplication.Views
 			// Fresh dialogs are made per request, so no filter or path carries over from an
 			// earlier request.
 			var dialogaco = new SaveFileDialog();
-			var opendialogxml = new OpenFileDialog();
+			var opendialog = new OpenFileDialog();
 			var folderdialog = new System.Windows.Forms.FolderBrowserDialog();
 			// Content must match one of these strings exactly, case included; anything else goes
 			// to the default branch.
@@ -61,33 +61,33 @@ namespace MapMakerApplication.Views
 					}
 					return;
 				case "LOAD":
-					opendialogxml.DefaultExt = ".xml";
+					opendialog.DefaultExt = ".xml";
 					// Load uses the same xml filter as save so saved projects can be picked.
-					opendialogxml.Filter = "Save file (.xml)|*.xml";
-					if (opendialogxml.ShowDialog() == true)
+					opendialog.Filter = "Save file (.xml)|*.xml";
+					if (opendialog.ShowDialog() == true)
 					{
-						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.OpenFile });
+						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialog.FileName) { Type = DialogType.OpenFile });
 						return;
 					}
 					return;
 				case "SelectBitmapMap":
-					opendialogxml.DefaultExt = ".bmp";
-					opendialogxml.Filter = "Bitmap file (.bmp)|*.bmp";
+					opendialog.DefaultExt = ".bmp";
+					opendialog.Filter = "Bitmap file (.bmp)|*.bmp";
 
-					if (opendialogxml.ShowDialog() == true)
+					if (opendialog.ShowDialog() == true)
 					{
-						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.SelectBitmapMap });
+						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialog.FileName) { Type = DialogType.SelectBitmapMap });
 						return;
 					}
 
 					return;
 				// This request name differs from its answer type, SelectBitmapZ.
 				case "SelectBitmapMapZ":
-					opendialogxml.DefaultExt = ".bmp";
-					opendialogxml.Filter = "Bitmap file (.bmp)|*.bmp";
-					if (opendialogxml.ShowDialog() == true)
+					opendialog.DefaultExt = ".bmp";
+					opendialog.Filter = "Bitmap file (.bmp)|*.bmp";
+					if (opendialog.ShowDialog() == true)
 					{
-						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialogxml.FileName) { Type = DialogType.SelectBitmapZ });
+						AppMessages.DialogAnswer.Send(new MessageDialogResult(opendialog.FileName) { Type = DialogType.SelectBitmapZ });
 						return;
 					}
 					return;
