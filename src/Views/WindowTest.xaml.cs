@@ -93,8 +93,7 @@ namespace MapMakerApplication.Views
 					return;
 				case "OpenOptionWindow":
 					// The option window is modeless and sends no answer.
-					var d = new OptionWindow();
-					d.Show();
+					new OptionWindow().Show();
 					return;
 					case "OpenFolderOutput":
 					if (folderdialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
